@@ -10,6 +10,7 @@ namespace SRT
         public Main()
         {
             InitializeComponent();
+            this.Icon = Properties.Resources.icon_SRT;
         }
     }
 }
