@@ -26,12 +26,12 @@ namespace SRT
             SingleInstanceApplication.Run(new Main(), StartupNextInstanceEventHandler);
         }
 
-        static int xyz;
+        static int nextInstanceStarted;
         public static void StartupNextInstanceEventHandler(object sender, StartupNextInstanceEventArgs e)
         {
             // Each later launch lands here; the arguments in e are not read, so the running window
             // stays as it is.
-            xyz = 1;
+            nextInstanceStarted = 1;
         }
     }
 }
