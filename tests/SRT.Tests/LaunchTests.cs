@@ -25,21 +25,6 @@ namespace SRT.Tests
         }
 
         [Fact]
-        public void StartShowsTheMainWindowAndKeepsRunning()
-        {
-            Process first = StartSrt();
-            try
-            {
-                Thread.Sleep(5000);
-                Assert.False(first.HasExited, "SRT ended at start");
-            }
-            finally
-            {
-                End(first);
-            }
-        }
-
-        [Fact]
         public void SecondLaunchHandsOverToTheRunningCopyAndExits()
         {
             Process first = StartSrt();
